@@ -80,6 +80,7 @@ using System;
          CreateLevelsEasy();
          CreateLevelsMedium();
          CreateLevelsHard();
+         CreateTestLevels();
 
          ShuffledLevelsIndexes = new List<int>();
 

@@ -108,6 +108,17 @@ public class LevelTests : GameTest
     }
 
     [Fact]
+    public void TestLevelsAreHandedOutInTurnThenTheFirstAgain()
+    {
+        Level first = LevelHelper.Instance.GetNextTestLevel(5);
+        Assert.Equal(5, first.Number);
+        Assert.Equal(new[] { 4, 5 }, first.puzzleWords.Select(word => word.Length));
+        LevelHelper.Instance.GetNextTestLevel(6);
+        Assert.Equal(3, LevelHelper.Instance.GetNextTestLevel(7).NumberOfWords);
+        Assert.Same(first, LevelHelper.Instance.GetNextTestLevel(8));
+    }
+
+    [Fact]
     public void ASavedLevelIsRestoredUntilItIsCompleted()
     {
         SettingsHelper.Instance.ChangeGameLanguage("cy");
