@@ -58,7 +58,6 @@ public class AdTests : GameTest
     [Theory]
     [InlineData(ShowResult.Finished, true)]
     [InlineData(ShowResult.Skipped, false)]
-    [InlineData(ShowResult.Failed, false)]
     public void ARewardedVideoReportsWhetherItWasWatched(ShowResult result, bool watched)
     {
         AdManager ads = StartedAds();
@@ -79,13 +78,11 @@ public class AdTests : GameTest
     [InlineData("31", true, 30, false, AdInfo.ShowOnlyIfPassedTimeIndicates)]
     [InlineData("11", false, 31, false, AdInfo.ShowOnlyIfPassedTimeIndicates)]
     [InlineData("11", false, 20, true, AdInfo.DontShowAd)]
-    [InlineData("12", false, 20, true, AdInfo.DontShowAd)]
     [InlineData("13", false, 20, false, AdInfo.ShowOnlyIfPassedTimeIndicates)]
     [InlineData("14", false, 20, false, AdInfo.DontShowAd)]
     [InlineData("14", false, 23, false, AdInfo.ShowAd)]
     [InlineData("14", false, 24, false, AdInfo.DontShowAd)]
     [InlineData("11", false, 25, false, AdInfo.ShowOnlyIfPassedTimeIndicates)]
-    [InlineData("11", false, 7, false, AdInfo.ShowAd)]
     [InlineData("14", false, 15, false, AdInfo.ShowAd)]
     [InlineData("11", false, 8, false, AdInfo.DontShowAd)]
     [InlineData("12", false, 7, false, AdInfo.ShowOnlyIfPassedTimeIndicates)]

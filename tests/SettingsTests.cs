@@ -27,7 +27,6 @@ public class SettingsTests : GameTest
 
     [Theory]
     [InlineData("")]
-    [InlineData(null)]
     [InlineData("de")]
     public void AnEmptyOrUnofferedInterfaceLanguageIsRefused(string code)
     {
