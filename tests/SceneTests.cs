@@ -248,13 +248,8 @@ public class SceneTests : GameTest
     [Fact]
     public void TheGameControlsShowForTheStartMenuOrForPlay()
     {
-        ShowHideGameUI ui = new GameObject("ui").AddComponent<ShowHideGameUI>();
+        ShowHideGameUI ui = Program.Find<ShowHideGameUI>(Program.BuildScene(), "ShowHideGameUI");
         var controls = typeof(ShowHideGameUI).GetFields();
-        foreach (var field in controls)
-        {
-            GameObject control = Child(ui.gameObject, field.Name);
-            field.SetValue(ui, field.FieldType == typeof(Image) ? control.AddComponent<Image>() : control.transform);
-        }
         bool Shown(string name) => ((Component)typeof(ShowHideGameUI).GetField(name).GetValue(ui)).gameObject.activeSelf;
 
         ui.ShowForStartMenu();
