@@ -1,7 +1,6 @@
 // Stand-in for the Unity engine's own part, not Unity's API: it wakes components as they are added,
 // copies objects for Instantiate, and RunFrame plays one frame as the engine would.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 
