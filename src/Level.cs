@@ -91,6 +91,9 @@ public class Level {
                     pwsList[i] = pw;
                     mwsList[i] = string.Empty;
                 }
+            } else {
+                pwsList[i] = string.Empty;
+                mwsList[i] = string.Empty;
             }
         }
 
@@ -352,7 +355,7 @@ public class Level {
         loadLevel.LineMultiplier = 0;
 
         //get placed tiles
-        loadLevel.savedPlacedTileStates = GetAllSavedPlacedTileStates(SettingsHelper.Instance.GameLanguageString);
+        loadLevel.savedPlacedTileStates = GetAllSavedPlacedTileStates(_languageCode);
 
         return loadLevel;
     }
@@ -409,7 +412,7 @@ public class Level {
             placedTiles.Add(newOne);
 
             //and save bro
-            SavePlacedTileStates(placedTiles, SettingsHelper.Instance.GameLanguageString);
+            SavePlacedTileStates(placedTiles, _languageCode);
         } else {//remove
 
             int fIndex = -1;
@@ -426,7 +429,7 @@ public class Level {
                 placedTiles.RemoveAt(fIndex);
 
                 //and save bro
-                SavePlacedTileStates(placedTiles, SettingsHelper.Instance.GameLanguageString, false);
+                SavePlacedTileStates(placedTiles, _languageCode, false);
             }
         }
     }

@@ -1831,10 +1831,10 @@ using System;
         {  
             n--;  
             // Each position from the last down to index 1 is swapped with a position drawn from
-            // the whole list. Random.Range with int bounds excludes the upper one, so k runs from
-            // 0 to Count - 1. The list keeps the same elements and only their order changes. Lists
+            // 0 to itself. Random.Range with int bounds excludes the upper one, so k runs from
+            // 0 to n. The list keeps the same elements and only their order changes. Lists
             // of 0 or 1 items are left as they are.
-            int k = UnityEngine.Random.Range(0, list.Count);  
+            int k = UnityEngine.Random.Range(0, n + 1);  
             T value = list[k];  
             list[k] = list[n];  
             list[n] = value;  

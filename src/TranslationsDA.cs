@@ -349,8 +349,7 @@ public class TranslationsDA : ITranslation
 	
 	public string TipVideo {
 		get {
-			// This text is returned as it stands.
-			return "Bekijk een video voor gratis munten";//"Watch a video to get free coins";
+			return "Se en video for at få gratis mønter";//"Watch a video to get free coins";
 		}
 	}
 	

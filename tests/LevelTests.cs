@@ -51,6 +51,8 @@ public class LevelTests : GameTest
         Assert.Equal(new[] { "C", "O", "T", "W", "L", "O" }.OrderBy(letter => letter), level.randomSequenceOfLettersInPrepare.OrderBy(letter => letter));
         Assert.Equal(BoardSize.FourWordsOnePrepare, level.BoardSize);
         Assert.Null(new Level(new[] { "CAT", "DOG_", "EMU" }, new[] { 0 }).meaningWords);
+        Level withGaps = new Level(new[] { "CAT", "", null, "EMU" }, new[] { 0, 9, 9, 9, 1 });
+        Assert.Equal(new[] { 3, 0, 0, 3 }, new[] { 0, 1, 2, 3 }.Select(withGaps.NumberOfLettersForWord));
     }
 
     [Theory]
