@@ -22,7 +22,7 @@ public class CounterScript : MonoBehaviour
     void Start()
     {
         framesPerSecond = DEFAULT_FRAMERATE_COUNTER;
-        updateInterval = 1.0f / (float)framesPerSecond;
+        updateInterval = 1.0f / framesPerSecond;
         // The label is found in Start, so StartCounterAnimation must not be called before Start
         // has run.
         label = gameObject.GetComponent<TextMeshProUGUI>();
@@ -88,7 +88,7 @@ public class CounterScript : MonoBehaviour
             {
                 // We include the startCounter, meaning it adds a constant to all numbers. This is because we may want to start on
                 // 189 instead of 0, for example.
-                animationValues[i] = startCounter + (int)((endCounter - startCounter) * ((float)i / (float)framecount));
+                animationValues[i] = startCounter + (int)((endCounter - startCounter) * ((float)i / framecount));
             }
         }
 

@@ -2069,7 +2069,7 @@ using System;
        int width = Screen.width;
        int height = Screen.height;
 
-       return (float) height / (float) width;
+       return (float) height / width;
     }
 
     public bool DeviceIsAnTablet() {

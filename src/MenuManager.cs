@@ -15,21 +15,21 @@ public class MenuManager : MonoBehaviour
     /// </summary>
     static MenuManager()
     {
-        wordlanguages.Add(new WordLanguage(0, "Nederlands", (string)null, -1));
-        wordlanguages.Add(new WordLanguage(1, "Duits", (string)null, -1));
-        wordlanguages.Add(new WordLanguage(2, "Engels", (string)null, -1));
-        wordlanguages.Add(new WordLanguage(3, "Frans", (string)null, -1));
-        wordlanguages.Add(new WordLanguage(4, "Italiaans", (string)null, -1));
-        wordlanguages.Add(new WordLanguage(5, "Portugees", (string)null, -1));
-        wordlanguages.Add(new WordLanguage(6, "Noors", (string)null, -1));
-        wordlanguages.Add(new WordLanguage(7, "Deens", (string)null, -1));
-        wordlanguages.Add(new WordLanguage(8, "Zweeds", (string)null, -1));
-        wordlanguages.Add(new WordLanguage(9, "Fins", (string)null, -1));
-        wordlanguages.Add(new WordLanguage(10, "Ijslands", (string)null, -1));
-        wordlanguages.Add(new WordLanguage(11, "Lets", (string)null, -1));
-        wordlanguages.Add(new WordLanguage(12, "Faroer", (string)null, -1));
-        wordlanguages.Add(new WordLanguage(13, "Litouws", (string)null, -1));
-        wordlanguages.Add(new WordLanguage(14, "Estlands", (string)null, -1));
+        wordlanguages.Add(new WordLanguage(0, "Nederlands", null, -1));
+        wordlanguages.Add(new WordLanguage(1, "Duits", null, -1));
+        wordlanguages.Add(new WordLanguage(2, "Engels", null, -1));
+        wordlanguages.Add(new WordLanguage(3, "Frans", null, -1));
+        wordlanguages.Add(new WordLanguage(4, "Italiaans", null, -1));
+        wordlanguages.Add(new WordLanguage(5, "Portugees", null, -1));
+        wordlanguages.Add(new WordLanguage(6, "Noors", null, -1));
+        wordlanguages.Add(new WordLanguage(7, "Deens", null, -1));
+        wordlanguages.Add(new WordLanguage(8, "Zweeds", null, -1));
+        wordlanguages.Add(new WordLanguage(9, "Fins", null, -1));
+        wordlanguages.Add(new WordLanguage(10, "Ijslands", null, -1));
+        wordlanguages.Add(new WordLanguage(11, "Lets", null, -1));
+        wordlanguages.Add(new WordLanguage(12, "Faroer", null, -1));
+        wordlanguages.Add(new WordLanguage(13, "Litouws", null, -1));
+        wordlanguages.Add(new WordLanguage(14, "Estlands", null, -1));
     }
 
     /// <summary>
