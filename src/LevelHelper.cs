@@ -152,7 +152,6 @@ using System;
        }
 
        int wordLength = word.Length;
-       string translation = null;
 
        if (wordLength == 3) {
           if (letters3 == null || letters3.Length == 0) {
@@ -2080,8 +2079,6 @@ using System;
             return false;
         }
     
-        float screenWidth = (float) Screen.width;
-        float screenHeight = (float) Screen.height;
         // Screen.width is an int and Screen.dpi a float, so this is float division. A diagonal of
         // 7 inches or more counts as a tablet. Example: 1536 x 2048 at 264 dpi gives 5.82 by 7.76
         // inches, about 9.70 diagonal.
@@ -2101,14 +2098,12 @@ using System;
     }
 
     public void LogScreenType() {
-        ScreenType sT = GetScreenType();
+        GetScreenType();
     }
 
     public ScreenType GetScreenType() {
     
         float scAR = GetScreenAspectRatio();
-        int width = Screen.width;
-        int height = Screen.height;
         
         bool isATablet = DeviceIsAnTablet();
         
