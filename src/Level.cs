@@ -157,11 +157,11 @@ public class Level {
         // so the first level always looks the same. This reads indexes 0 to 2 and fails with fewer
         // than three hidden letters.
         if (isLevel1) {
-            List<string> temp8 = new List<string>();
-            temp8.Add(tempList[1]);
-            temp8.Add(tempList[2]);
-            temp8.Add(tempList[0]);
-            tempList = temp8;
+            List<string> fixedOrder = new List<string>();
+            fixedOrder.Add(tempList[1]);
+            fixedOrder.Add(tempList[2]);
+            fixedOrder.Add(tempList[0]);
+            tempList = fixedOrder;
         } else {
             Shuffle(tempList);
         }
@@ -539,14 +539,14 @@ public class Level {
             boardSizeToSave = 4;
         }
 
-        var key4 = GetKeyForKeyNameAndLanguage("level_boardsize",_languageCode);
-        PlayerPrefs.SetInt(key4, boardSizeToSave);
+        var keyBs = GetKeyForKeyNameAndLanguage("level_boardsize",_languageCode);
+        PlayerPrefs.SetInt(keyBs, boardSizeToSave);
 
 
         //Not completed yet.. on new level (so its not completed yet
-        var key7 = GetKeyForKeyNameAndLanguage("level_completed",_languageCode);
+        var keyCompleted = GetKeyForKeyNameAndLanguage("level_completed",_languageCode);
         // Saving a level resets the completed flag so LoadCurrentLevel will restore it.
-        PlayerPrefs.SetInt(key7, 0);
+        PlayerPrefs.SetInt(keyCompleted, 0);
 
         string wordsListStr, meansListStr, unvisListStr, randSeqListStr;
 
@@ -556,8 +556,8 @@ public class Level {
         } else {
             wordsListStr = ConvertStringListToSavableString(level.puzzleWords.ToList());
         }
-        var key1 = GetKeyForKeyNameAndLanguage("level_puzzlewords",_languageCode);
-        PlayerPrefs.SetString(key1, wordsListStr);
+        var keyW = GetKeyForKeyNameAndLanguage("level_puzzlewords",_languageCode);
+        PlayerPrefs.SetString(keyW, wordsListStr);
 
         //save meanings
         meansListStr = string.Empty;
@@ -567,8 +567,8 @@ public class Level {
             meansListStr = ConvertStringListToSavableString(level.meaningWords.ToList());
         }
 
-        var key2m = GetKeyForKeyNameAndLanguage("level_meanings",_languageCode);
-        PlayerPrefs.SetString(key2m, meansListStr);
+        var keyM = GetKeyForKeyNameAndLanguage("level_meanings",_languageCode);
+        PlayerPrefs.SetString(keyM, meansListStr);
 
         //save unvisibles
         unvisListStr = string.Empty;
@@ -577,8 +577,8 @@ public class Level {
         } else {
             unvisListStr = ConvertIntListToSavableString(level.unvisibles.ToList());
         }
-        var key3 = GetKeyForKeyNameAndLanguage("level_unvisibles",_languageCode);
-        PlayerPrefs.SetString(key3, unvisListStr);
+        var keyU = GetKeyForKeyNameAndLanguage("level_unvisibles",_languageCode);
+        PlayerPrefs.SetString(keyU, unvisListStr);
 
         //save randomsequence
         randSeqListStr = string.Empty;
@@ -587,8 +587,8 @@ public class Level {
         } else {
             randSeqListStr = ConvertStringListToSavableString(level.randomSequenceOfLettersInPrepare.ToList());
         }
-        var key4r = GetKeyForKeyNameAndLanguage("level_randomsequenceprep",_languageCode);
-        PlayerPrefs.SetString(key4r, randSeqListStr);
+        var keyRS = GetKeyForKeyNameAndLanguage("level_randomsequenceprep",_languageCode);
+        PlayerPrefs.SetString(keyRS, randSeqListStr);
 
         //save letters
         string resultingStr = string.Empty;
@@ -621,10 +621,10 @@ public class Level {
             }
         }
 
-        var key8 = GetKeyForKeyNameAndLanguage("level_letters",_languageCode);
-        var key8r = GetKeyForKeyNameAndLanguage("level_letters_counts",_languageCode);
-        PlayerPrefs.SetString(key8, resultingStr);
-        PlayerPrefs.SetString(key8r, letterCounts);
+        var keyL = GetKeyForKeyNameAndLanguage("level_letters",_languageCode);
+        var keyLC = GetKeyForKeyNameAndLanguage("level_letters_counts",_languageCode);
+        PlayerPrefs.SetString(keyL, resultingStr);
+        PlayerPrefs.SetString(keyLC, letterCounts);
 
         PlayerPrefs.Save();
     }

@@ -1872,7 +1872,7 @@ using System;
         /// 0.7072 = 1.4144. Counts outside 1 to 6, and indexes outside the row, return 0.
         /// </summary>
         private float XPositionOfTile(int totalNumberOfColums, int index) {
-            float tileSpacingY = 0.7072f;
+            float tileSpacingX = 0.7072f;
 
             // one
             if (totalNumberOfColums == 1) {
@@ -1882,10 +1882,10 @@ using System;
             // two
             if (totalNumberOfColums == 2) {
                 if (index == 0) {
-                    return -(0.5f* tileSpacingY);
+                    return -(0.5f* tileSpacingX);
                 }
                 if (index == 1) {
-                    return (0.5f* tileSpacingY);
+                    return (0.5f* tileSpacingX);
                 }
                 return 0f;
             }
@@ -1893,13 +1893,13 @@ using System;
             // three
             if (totalNumberOfColums == 3) {
                 if (index == 0) {
-                    return -(1.0f* tileSpacingY);
+                    return -(1.0f* tileSpacingX);
                 }
                 if (index == 1) {
-                    return (0f* tileSpacingY);
+                    return (0f* tileSpacingX);
                 }
                 if (index == 2) {
-                    return (1.0f* tileSpacingY);
+                    return (1.0f* tileSpacingX);
                 }            
                 return 0f;
             }
@@ -1908,16 +1908,16 @@ using System;
             if (totalNumberOfColums == 4) {
                 
                 if (index == 0) {
-                    return -(1.5f* tileSpacingY);
+                    return -(1.5f* tileSpacingX);
                 }
                 if (index == 1) {
-                    return -(0.5f* tileSpacingY);
+                    return -(0.5f* tileSpacingX);
                 }
                 if (index == 2) {
-                    return (0.5f*tileSpacingY);
+                    return (0.5f*tileSpacingX);
                 }
                 if (index == 3) {
-                    return (1.5f* tileSpacingY);
+                    return (1.5f* tileSpacingX);
                 }
                 return 0f;
             }
@@ -1925,19 +1925,19 @@ using System;
             if (totalNumberOfColums == 5) {
                 
                 if (index == 0) {
-                    return -(2f* tileSpacingY);
+                    return -(2f* tileSpacingX);
                 }
                 if (index == 1) {
-                    return -(1f* tileSpacingY);
+                    return -(1f* tileSpacingX);
                 }
                 if (index == 2) {
-                    return (0f*tileSpacingY);
+                    return (0f*tileSpacingX);
                 }
                 if (index == 3) {
-                    return (1f* tileSpacingY);
+                    return (1f* tileSpacingX);
                 }
                 if (index == 4) {
-                    return (2f* tileSpacingY);
+                    return (2f* tileSpacingX);
                 }
                 return 0f;
             }
@@ -1945,22 +1945,22 @@ using System;
             if (totalNumberOfColums == 6) {
                 
                 if (index == 0) {
-                    return -(2.5f* tileSpacingY);
+                    return -(2.5f* tileSpacingX);
                 }
                 if (index == 1) {
-                    return -(1.5f* tileSpacingY);
+                    return -(1.5f* tileSpacingX);
                 }
                 if (index == 2) {
-                    return -0.5f * tileSpacingY;
+                    return -0.5f * tileSpacingX;
                 }
                 if (index == 3) {
-                    return 0.5f * tileSpacingY;
+                    return 0.5f * tileSpacingX;
                 }
                 if (index == 4) {
-                    return (1.5f* tileSpacingY);
+                    return (1.5f* tileSpacingX);
                 }
                 if (index == 5) {
-                    return (2.5f* tileSpacingY);
+                    return (2.5f* tileSpacingX);
                 }
                 return 0f;
             }

@@ -60,55 +60,55 @@ public class WordsFaroer : IWords
             string[] words = { "RÓT", "EYGA", "AFTAN" };
             // In every layout array the value 9 appears between groups, and the other values range
             // from 0 to 5. Here the array has three groups, matching the three words.
-            int[] level = { 1, 9, 0, 9, 2 };
-            return new Level(words, level, 1001, true);
+            int[] layout = { 1, 9, 0, 9, 2 };
+            return new Level(words, layout, 1001, true);
         } else if (levelNumber == 2) {
             string[] words = { "KÚGV", "HEYKUR", "VONGUR" };
-            int[] level = { 2, 9, 1, 9, 0, 5 };
-            return new Level(words, level, 1002, false);
+            int[] layout = { 2, 9, 1, 9, 0, 5 };
+            return new Level(words, layout, 1002, false);
         } else if (levelNumber == 3) {
             string[] words = { "VÍN", "HAVN", "DÓTTIR" };
-            int[] level = { 2, 9, 3, 9, 1, 4 };
-            return new Level(words, level, 1003, false);
+            int[] layout = { 2, 9, 3, 9, 1, 4 };
+            return new Level(words, layout, 1003, false);
         } else if (levelNumber == 4) {
             string[] words = { "ONT", "ÚLVUR", "PYLSA", "TJÚGU" };
             // From this level on, the layouts have four groups to match the four words.
-            int[] level = { 0, 9, 3, 9, 2, 3, 9, 3 };
-            return new Level(words, level, 1004, false);
+            int[] layout = { 0, 9, 3, 9, 2, 3, 9, 3 };
+            return new Level(words, layout, 1004, false);
         } else if (levelNumber == 5) {
             string[] words = { "KÓR", "VATN", "VEÐUR", "SUMMAR" };
-            int[] level = { 1, 9, 2, 9, 0, 1, 9, 2 };
-            return new Level(words, level, 1005, false);
+            int[] layout = { 1, 9, 2, 9, 0, 1, 9, 2 };
+            return new Level(words, layout, 1005, false);
         } else if (levelNumber == 6) {
             string[] words = { "TÚN", "MOLD", "OYGGJ", "BRÚNUR" };
             // Groups can hold more than one value, as in "0, 3, 4" here, so the array length does
             // not equal the number of words.
-            int[] level = { 0, 9, 2, 9, 0, 3, 4, 9, 1, 4 };
-            return new Level(words, level, 1006, false);
+            int[] layout = { 0, 9, 2, 9, 0, 3, 4, 9, 1, 4 };
+            return new Level(words, layout, 1006, false);
         } else if (levelNumber == 7) {
             string[] words = { "VIKA", "SØGA", "SKEGG", "SPÆLA" };
-            int[] level = { 2, 9, 0, 3, 9, 1, 2, 9, 2, 4 };
-            return new Level(words, level, 1007, false);
+            int[] layout = { 2, 9, 0, 3, 9, 1, 2, 9, 2, 4 };
+            return new Level(words, layout, 1007, false);
         } else if (levelNumber == 8) {
             string[] words = { "ANDA", "ÁLVUR", "GENTA", "BILHÚS" };
-            int[] level = { 1, 3, 9, 1, 4, 9, 0, 4, 9, 2, 4 };
-            return new Level(words, level, 1008, false);
+            int[] layout = { 1, 3, 9, 1, 4, 9, 0, 4, 9, 2, 4 };
+            return new Level(words, layout, 1008, false);
         } else if (levelNumber == 9) {
             string[] words = { "HANI", "LEYPA", "LEYKUR", "SOPPUR" };
-            int[] level = { 2, 9, 0, 3, 9, 1, 2, 4, 9, 2, 5 };
-            return new Level(words, level, 1009, false);
+            int[] layout = { 2, 9, 0, 3, 9, 1, 2, 4, 9, 2, 5 };
+            return new Level(words, layout, 1009, false);
         } else if (levelNumber == 10) {
             string[] words = { "BYGD", "BJØRK", "ALBOGI", "KLOKKA" };
-            int[] level = { 0, 2, 9, 1, 4, 9, 1, 3, 9, 0, 3, 5 };
-            return new Level(words, level, 1010, false);
+            int[] layout = { 0, 2, 9, 1, 4, 9, 1, 3, 9, 0, 3, 5 };
+            return new Level(words, layout, 1010, false);
         } else if (levelNumber == 11) {
             string[] words = { "ORÐ", "MAÐUR", "VILLUR", "FESKUR" };
-            int[] level = { 0, 2, 9, 1, 3, 9, 1, 3, 9, 0, 2, 5 };
-            return new Level(words, level, 1011, false);
+            int[] layout = { 0, 2, 9, 1, 3, 9, 1, 3, 9, 0, 2, 5 };
+            return new Level(words, layout, 1011, false);
         } else {
             string[] words = { "HÁVUR", "FISKA", "REYÐUR", "HEIMUR" };
-            int[] level = { 1, 3, 9, 0, 3, 9, 2, 5, 9, 0, 2, 3 };
-            return new Level(words, level, 1012, false);
+            int[] layout = { 1, 3, 9, 0, 3, 9, 2, 5, 9, 0, 2, 3 };
+            return new Level(words, layout, 1012, false);
         }
     }
 }
